@@ -1,0 +1,5 @@
+namespace ProtoBuf.Meta
+{
+    /// <summary>Event-type for working with unknown types</summary>
+    public delegate void TypeFormatEventHandler(object sender, TypeFormatEventArgs args);
+}

@@ -1,0 +1,32 @@
+using System;
+using ProtoBuf;
+
+namespace clientmsg
+{
+	/// <summary>
+	/// Ranking request keyed by ectype_id; 0 is the default and is not sent.
+	/// </summary>
+	[ProtoContract(Name="msgGuildEctypeRank")]
+	[Serializable]
+	[global::System.Xml.Serialization.XmlType(TypeName = "msgGuildEctypeRank")]
+	public class msgGuildEctypeRank : IExtensible
+	{
+		public msgGuildEctypeRank()
+		{
+		}
+
+		private uint _ectype_id;
+		[ProtoMember(1, IsRequired=false, Name="ectype_id", DataFormat=DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(0L)]
+		[global::System.Xml.Serialization.XmlElement("ectype_id", Order = 1)]
+		public uint ectype_id
+		{
+			get { return this._ectype_id; }
+			set { this._ectype_id = value; }
+		}
+
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		private ProtoBuf.IExtension extensionObject = null;
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace clientmsg
+{
+  /// <summary>
+  /// Server notice that this client was removed from the team with team_id.
+  /// </summary>
+  [ProtoBuf.ProtoContract(Name="msgNotifyBeKickGuildBossTeam"), XmlType(TypeName="msgNotifyBeKickGuildBossTeam"), Serializable]
+  public class msgNotifyBeKickGuildBossTeam : ProtoBuf.IExtensible
+  {
+    private uint _team_id;
+    private ProtoBuf.IExtension extensionObject;
+
+    ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      return ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+    }
+
+    [ProtoBuf.ProtoMember(1, IsRequired=false, Name="team_id", DataFormat=ProtoBuf.DataFormat.TwosComplement), DefaultValue((long) 0L), XmlElement("team_id", Order=1)]
+    public uint team_id
+    {
+      get
+      {
+        return this._team_id;
+      }
+      set
+      {
+        this._team_id = value;
+      }
+    }
+  }
+}
