@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
-using clientproto;
 using System.Xml.Serialization;
 using ProtoBuf.Meta;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Utils;
 using clientmsg;
 using ProtoBuf;
 
