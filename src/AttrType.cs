@@ -1,0 +1,37 @@
+/// <summary>
+/// 英雄属性类型；数值多以 10000 为基数
+/// </summary>
+public enum AttrType
+{
+	MaxHp,
+	CurHp,
+	PhyAtk,
+	MagAtk,
+	PhyDef,
+	MagDef,
+	Hit,
+	Dodge,
+	MagHit,
+	MagDodge,
+	MaxDodge,
+	PhyCritHit,
+	AntiPhyCritHit,
+	MagCritHit,
+	AntiMagCritHit,
+	PhyCritValue,
+	MagCritValue,
+	PhyRatio,
+	BePhyRatio,
+	MagRatio,
+	BeMagRatio,
+	PhyRed,
+	MagRed,
+	FinalRed,
+	AttachDamage,
+	HumanRatio,
+	BeHumanRatio,
+	CureRatio,
+	BeCureRatio,
+	CureValue,
+	BeCureValue,
+}
