@@ -800,12 +800,58 @@ namespace clientmsg
     }
 
     /// <summary>
-    /// Empty message with no fields. Only its type is transmitted.
+    /// The server's push of the camp fight: its data, the player's camp action points, the camp
+    /// action purchases made, and the player's power.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"msgCampInfo")]
     [global::System.Xml.Serialization.XmlType(TypeName="msgCampInfo")]
     public class msgCampInfo : global::ProtoBuf.IExtensible
     {
+
+        private CampFightData _camp_data = null;
+        [global::System.ComponentModel.DefaultValueAttribute(null)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"camp_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.Xml.Serialization.XmlElement(ElementName = @"camp_data", Order = 1)]
+
+        public CampFightData camp_data
+        {
+            get { return _camp_data; }
+            set { _camp_data = value; }
+        }
+
+        private uint _action = default(uint);
+        [global::System.ComponentModel.DefaultValueAttribute(default(uint))]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"action", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.Xml.Serialization.XmlElement(ElementName = @"action", Order = 2)]
+
+        public uint action
+        {
+            get { return _action; }
+            set { _action = value; }
+        }
+
+        private uint _buy_action_num = default(uint);
+        [global::System.ComponentModel.DefaultValueAttribute(default(uint))]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buy_action_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.Xml.Serialization.XmlElement(ElementName = @"buy_action_num", Order = 3)]
+
+        public uint buy_action_num
+        {
+            get { return _buy_action_num; }
+            set { _buy_action_num = value; }
+        }
+
+        private uint _power = default(uint);
+        [global::System.ComponentModel.DefaultValueAttribute(default(uint))]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.Xml.Serialization.XmlElement(ElementName = @"power", Order = 4)]
+
+        public uint power
+        {
+            get { return _power; }
+            set { _power = value; }
+        }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
