@@ -159,6 +159,7 @@ public class UI_COCdotDetail : MonoBehaviour
             }
 
             _GridRecord.Init(list, OnCOCdotWarRecordIconInit);
+            _GridRecord.InitScrow();
             if (ListHelper.IsNullOrEmpty(listInit))
             {
                 SceneCommon.Instance.ShowTips(CsharpSingleton<DataLoad>.Instance.GetClientTips("UI_COCdotDetail2"), true);

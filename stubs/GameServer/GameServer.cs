@@ -1,6 +1,7 @@
 // Stand-in for the game's server (a game server is not rebuilt): it listens on a loopback port,
 // speaks the client's framing (xc.NetMsg), keeps one world read from a JSON seed, and answers the
-// camp-clash messages. It is plain: it does not check what the client already checks.
+// camp-clash messages. It is plain: it does not check what the client already checks. The prices
+// of action points come from the game's config as its host loaded it (DataLoad, ClashRule).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -151,8 +152,22 @@ public class GameServer : IDisposable
             {
                 pos.state = status.state;
             }
-            pos.pos_record = data.all_record.FirstOrDefault(r => r.pos == msg.pos);
+            pos.pos_record = data.all_record.FirstOrDefault(r => r.pos == msg.pos) ?? new AllCampFightRecord() { pos = msg.pos };
             Send(stream, new msgReqPosInfoRes() { pos_data = pos });
+        }
+        else if (key == typeof(msgReqCampAction).ToString())
+        {
+            List<int> prices = ClashRule.GetListIntFromTag("ActionBuy");
+            CharInfo player = world.init.charinfo;
+            int bought = (int)world.camp.buy_action_num;
+            if (bought < prices.Count && player.diamond >= prices[bought])
+            {
+                player.diamond -= (uint)prices[bought];
+                world.camp.action += (uint)ClashRule.GetIntFromTag("ActionBuyValue");
+                world.camp.buy_action_num++;
+                Send(stream, new msgRefreshResource() { diamond = player.diamond, money = player.money });
+                Send(stream, world.camp);
+            }
         }
     }
 }
