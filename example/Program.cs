@@ -17,7 +17,12 @@ public static class Program
             int port = server.Start(0);
             DataLoad.Instance.Load(System.IO.Path.Combine(AppContext.BaseDirectory, "Config"));
             Scene scene = Scene.Build(IPAddress.Loopback.ToString(), port, DotCount());
-            RunFrames();
+            // On connect the server pushes ClientInit and msgCampInfo.
+            DateTime until = DateTime.UtcNow.AddSeconds(10);
+            while (xc.COCData.Instance.GetDot(1) == null && DateTime.UtcNow < until)
+            {
+                RunFrames(server);
+            }
             Console.Write(scene.Describe());
 
             string line;
@@ -27,7 +32,7 @@ public static class Program
                 Console.WriteLine("> " + line);
                 string error = Run(scene, line.Trim().Split(' '));
                 if (error != null) Console.WriteLine(error);
-                RunFrames();
+                RunFrames(server);
                 Console.Write(scene.Describe());
             }
         }
@@ -42,14 +47,23 @@ public static class Program
         return count;
     }
 
-    /// <summary> Runs frames for a fifth of a second: the loopback server answers well within it. </summary>
-    public static void RunFrames()
+    /// <summary>
+    /// Runs frames until the network is quiet: the server has taken no new message for a tenth of
+    /// a second (it answers each one at once), and at least that long has passed.
+    /// </summary>
+    public static void RunFrames(GameServer server)
     {
-        DateTime until = DateTime.UtcNow.AddMilliseconds(200);
-        while (DateTime.UtcNow < until)
+        int received = server.Received.Count;
+        DateTime quietFrom = DateTime.UtcNow;
+        while (DateTime.UtcNow - quietFrom < TimeSpan.FromMilliseconds(100))
         {
             Engine.RunFrame(1f / 30f);
             Thread.Sleep(10);
+            if (server.Received.Count != received)
+            {
+                received = server.Received.Count;
+                quietFrom = DateTime.UtcNow;
+            }
         }
     }
 
