@@ -6,13 +6,6 @@ public class UIWidget : MonoBehaviour
 {
     public Color color = Color.white;
     public float alpha = 1f;
-    private int _height = 20;
-
-    public virtual int height
-    {
-        get { return _height; }
-        set { _height = value; }
-    }
 }
 
 public class UILabel : UIWidget
@@ -28,14 +21,13 @@ public class UILabel : UIWidget
     }
 
     /// <summary> The label grows with its text: one font size a line, with the spacing between lines. </summary>
-    public override int height
+    public int height
     {
         get
         {
             int lines = text.Split('\n').Length;
             return lines * fontSize + (lines - 1) * spacingY;
         }
-        set { }
     }
 }
 
