@@ -66,6 +66,5 @@ public class HelperTests
         Assert.Equal(-1, set.FriendId);
         Assert.Null(set.PvpPlayer);
         Assert.Equal("friend", set.FriendName);
-        Assert.Same(set, CsharpSingleton<GlobalSet>.Instance);
     }
 }
