@@ -263,8 +263,9 @@ public static class FormulaHelper
 	private static float ParseFloatFormula(
 		string strFormula, HeroAttribute atkAttr, HeroAttribute defAttr, int count)
 	{
-		// Every '-' becomes a binary operator: "-5" parses as "" - 5 = -5, because an empty
-		// operand is 0. Operators of the same precedence fold left to right, so "10-2-3" = 5.
+		// A '-' right after '*' or '/' negates the next operand. Every other '-' is a binary
+		// operator: "-5" parses as "" - 5 = -5, because an empty operand is 0. Operators of the
+		// same precedence fold left to right, so "10-2-3" = 5.
 		strFormula = strFormula.Replace("+", "^+^");
 		strFormula = strFormula.Replace("-", "^-^");
 		strFormula = strFormula.Replace("*", "^*^");
@@ -287,7 +288,17 @@ public static class FormulaHelper
 				if (bMulti || bDiv)
 				{
 					float left = ParseFloat(formulas[i - 1], atkAttr, defAttr, count);
-					float right = ParseFloat(formulas[i + 1], atkAttr, defAttr, count);
+					float right;
+					int removeCount = 1;
+					if (formulas[i + 1].Length == 0 && i + 3 < formulas.Count && formulas[i + 2].Equals("-"))
+					{
+						right = -ParseFloat(formulas[i + 3], atkAttr, defAttr, count);
+						removeCount = 3;
+					}
+					else
+					{
+						right = ParseFloat(formulas[i + 1], atkAttr, defAttr, count);
+					}
 					string temp = string.Empty;
 					if (bMulti)
 					{
@@ -300,7 +311,7 @@ public static class FormulaHelper
 						temp = (left / right).ToString();
 					}
 					formulas[i - 1] = temp;
-					formulas.RemoveAt(i + 1);
+					formulas.RemoveRange(i + 1, removeCount);
 					formulas.RemoveAt(i);
 
 					parseEnd = false;

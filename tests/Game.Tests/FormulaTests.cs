@@ -131,6 +131,7 @@ public class FormulaHelperTests
         Assert.Equal(300f, FormulaHelper.ParseFloatExpression("{*=Target.MagDef}", 100f, self, target));
         Assert.Equal(5f, FormulaHelper.ParseFloatExpression("{=5}", 100f, self, target));
         Assert.Equal(5f, FormulaHelper.ParseFloatExpression("{=10-2-3}", 0f, self, target));
+        Assert.Equal(-100f, FormulaHelper.ParseFloatExpression("{=Self.PhyAtk*-2}", 0f, self, target));
     }
 
     [Fact]
