@@ -3,7 +3,7 @@ using UnityEngine;
 
 
 /// <summary>
-/// Loop grid of defender icons, keyed by character id.
+/// Loop grid of defender icons, keyed by their position in the position-info reply.
 /// </summary>
 public class UI_COCdotArmyGrid : UI_LoopGrid<COCdotArmyIcon, int>
 {

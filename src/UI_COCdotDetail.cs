@@ -121,9 +121,9 @@ public class UI_COCdotDetail : MonoBehaviour
             List<int> list = new List<int>();
             for (int i = 0; i < msg.pos_data.playinfo.Count; i++)
             {
-                // The char id is narrowed to int. GetPlayInfoinfo later compares the widened
-                // value, so an id above int range never matches.
-                list.Add((int)msg.pos_data.playinfo[i].charid);
+                // The entry's position is listed. GetPlayInfoinfo looks the entry up by that
+                // position, so the char id is never narrowed.
+                list.Add(i);
             }
             _GridArmy.Init(list,OnCOCdotArmyIconInit);
             if (ListHelper.IsNullOrEmpty(list))
@@ -203,7 +203,7 @@ public class UI_COCdotDetail : MonoBehaviour
 
         for (int i = 0; i < msg.pos_data.playinfo.Count; i++)
         {
-            if ((long)msg.pos_data.playinfo[i].charid == index)
+            if (i == index)
             {
                 return msg.pos_data.playinfo[i];
             }

@@ -34,6 +34,17 @@ public class DetailPanelTests
     }
 
     [Fact]
+    public void DetailListsADefenderWhoseIdIsAboveIntRange()
+    {
+        using (var host = new ScreenHost(w => ScreenHost.Player(w, 1002).charid = 3000000000u))
+        {
+            host.Run("click 2");
+            host.Run("detail 2", () => Icons(host, "GridArmy", "Name").Count > 0);
+            Assert.Equal(new[] { "Rowan", "Aria" }, Icons(host, "GridArmy", "Name"));
+        }
+    }
+
+    [Fact]
     public void RecordsNewestFirstEmptyTipsAndClosing()
     {
         using (var host = new ScreenHost())
