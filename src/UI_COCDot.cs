@@ -189,7 +189,7 @@ public class UI_COCDot : MonoBehaviour
         //移动次数超过
         bool restCanMarch = COCData.Instance.IsCanMarch_ActionLimit();
         //目标阵营有敌人
-        bool haveEnermy = COCData.Instance.IsCanMarch_NonEnermyBar();
+        bool nonEnermyBar = COCData.Instance.IsCanMarch_NonEnermyBar();
         //目标位于敌人城堡
         bool isEnermy = COCData.Instance.IsCanMarch_IsEnermyBaseCamp(Index);
 
@@ -197,7 +197,7 @@ public class UI_COCDot : MonoBehaviour
         // alive, at least 1 action point, under the march limit, no enemy bar and not an enemy
         // base camp gives true. Any single false hides it.
         bool canMove = isHaveLinked && isCOC && !die && enoughAction && restCanMarch
-            && haveEnermy && !isEnermy;
+            && nonEnermyBar && !isEnermy;
 
         _LabelCanMove.SetTextEx(CsharpSingleton<DataLoad>.Instance.GetClientTips("UI_COCDot2"));
         _LabelCanMove.SetActiveEx(canMove);
@@ -228,9 +228,8 @@ public class UI_COCDot : MonoBehaviour
         _SpriteArmyCountBkLM.SetActiveEx(false);
         _SpriteArmyCountBkBL.SetActiveEx(false);
 
-        // Despite its name, this flag is true when the count is above zero. A count of zero or
-        // less keeps the badge hidden in every state.
-        bool countZero = _playerCount > 0;
+        // A count of zero or less keeps the badge hidden in every state.
+        bool hasPlayers = _playerCount > 0;
 
         switch (_state)
         {
@@ -238,27 +237,27 @@ public class UI_COCDot : MonoBehaviour
                 _LabelArmyCount.SetActiveEx(false);
                 break;
             case clientmsg.enumClashState.enumClashState_LM_PROCESS:
-                if (countZero)
+                if (hasPlayers)
                 {
                     _LabelArmyCount.SetActiveEx(true);
                     _SpriteArmyCountBkLM.SetActiveEx(true);
                 }
                 break;
             case clientmsg.enumClashState.enumClashState_BL_PROCESS:
-                if (countZero)
+                if (hasPlayers)
                 {
                     _LabelArmyCount.SetActiveEx(true); _SpriteArmyCountBkBL.SetActiveEx(true);
                 }
                 break;
             case clientmsg.enumClashState.enumClashState_LM_HAVE:
-                if (countZero)
+                if (hasPlayers)
                 {
                     _LabelArmyCount.SetActiveEx(true); _SpriteArmyCountBkLM.SetActiveEx(true);
                 }
 
                 break;
             case clientmsg.enumClashState.enumClashState_BL_HAVE:
-                if (countZero)
+                if (hasPlayers)
                 {
                     _LabelArmyCount.SetActiveEx(true); _SpriteArmyCountBkBL.SetActiveEx(true);
                 }
@@ -450,7 +449,7 @@ public class UI_COCDot : MonoBehaviour
         bool die = COCData.Instance.IsDie;
         bool enoughAction = COCData.Instance.IsCanMarch_ActionEnough(1);
         bool rest = COCData.Instance.IsCanMarch_ActionLimit();
-        bool haveEnermyBar = COCData.Instance.IsCanMarch_NonEnermyBar();
+        bool nonEnermyBar = COCData.Instance.IsCanMarch_NonEnermyBar();
 
         if (!cocOpen)
         {
@@ -486,7 +485,7 @@ public class UI_COCDot : MonoBehaviour
         {
             return SceneCommon.Instance.ShowTips(CsharpSingleton<DataLoad>.Instance.GetClientTips("UI_COCDot7"));
         }
-        else if (!haveEnermyBar)
+        else if (!nonEnermyBar)
         {
             return SceneCommon.Instance.ShowTips(CsharpSingleton<DataLoad>.Instance.GetClientTips("UI_COCDot8"));
         }
