@@ -13,21 +13,20 @@ public class DateTimeHelper
 	/// </summary>
 	public static readonly DateTime BaseTime=new DateTime(1970, 1, 1, 8, 0, 0);
 
-	public static DateTime FromTimestamp(long ticks)
+	public static DateTime FromTimestamp(long seconds)
 	{
-		// One second is 10,000,000 ticks.
-		return BaseTime.Add(new TimeSpan(ticks * 10000000L));
+		return BaseTime.Add(new TimeSpan(seconds * TimeSpan.TicksPerSecond));
 	}
 
-	public static DateTime FromTimestamp(ulong ticks)
+	public static DateTime FromTimestamp(ulong seconds)
 	{
-		return FromTimestamp((long)ticks);
+		return FromTimestamp((long)seconds);
 	}
 
 	public static long ToTimestamp(DateTime time)
 	{
 		// The integer division drops fractions of a second.
-		return (time - BaseTime).Ticks / 10000000L;
+		return (time - BaseTime).Ticks / TimeSpan.TicksPerSecond;
 	}
 
 	public static DateTime Now
